@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class FPCCollision : MonoBehaviour
+{
+	public FPCCollision()
+	{
+		pushPower = 4f;
+	}
+	public virtual void OnControllerColliderHit(ControllerColliderHit hit)
+	{
+		Rigidbody attachedRigidbody = hit.collider.attachedRigidbody;
+		// Static or kinematic hits are skipped, since setting velocity on them has no effect.
+		if ((UnityEngine.Object)attachedRigidbody == (UnityEngine.Object)null || attachedRigidbody.isKinematic)
+		{
+			return;
+		}
+		// Hits below about -0.3 in y are the ground underfoot, so standing on a body never shoves
+		// it.
+		if (!((double)hit.moveDirection.y >= -0.30000001192092896))
+		{
+			return;
+		}
+		float x = hit.moveDirection.x;
+		float y = hit.moveDirection.y;
+		Vector3 moveDirection = hit.moveDirection;
+		Vector3 zero = new Vector3(x, y, moveDirection.z);
+		// Velocity is replaced, not added, so pushes never build up.
+		attachedRigidbody.velocity = zero * pushPower;
+	}
+	public virtual void Main()
+	{
+	}
+}

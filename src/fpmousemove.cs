@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class FPMouseMove : MonoBehaviour
+{
+	public FPMouseMove()
+	{
+		moveSpeed = 4f;
+		rotSpeed = 2f;
+	}
+	public virtual void Update()
+	{
+		float num = moveSpeed * Input.GetAxis("Mouse Y");
+		float num2 = rotSpeed * Input.GetAxis("Mouse X");
+		// Forward speed is scaled by frame time, but the tilt below is per frame.
+		this.transform.Translate(0f, 0f, Time.deltaTime * num);
+		this.transform.Rotate(num2, 0f, 0f);
+	}
+	public virtual void Main()
+	{
+	}
+}
