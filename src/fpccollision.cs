@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class FPCCollision : MonoBehaviour
 {
+	public float pushPower;
 	public FPCCollision()
 	{
 		pushPower = 4f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class FPMouseMove : MonoBehaviour
 {
+	public float moveSpeed;
+	public float rotSpeed;
 	public FPMouseMove()
 	{
 		moveSpeed = 4f;
