@@ -26,7 +26,7 @@ public partial class FPCCollision : MonoBehaviour
 		float x = hit.moveDirection.x;
 		float y = hit.moveDirection.y;
 		Vector3 moveDirection = hit.moveDirection;
-		Vector3 zero = new Vector3(x, y, moveDirection.z);
+		Vector3 zero = new Vector3(x, 0f, moveDirection.z);
 		// Velocity is replaced, not added, so pushes never build up.
 		attachedRigidbody.velocity = zero * pushPower;
 	}

@@ -15,9 +15,9 @@ public partial class FPMouseMove : MonoBehaviour
 	{
 		float num = moveSpeed * Input.GetAxis("Mouse Y");
 		float num2 = rotSpeed * Input.GetAxis("Mouse X");
-		// Forward speed is scaled by frame time, but the tilt below is per frame.
+		// Forward speed is scaled by frame time, but the turn below is per frame.
 		this.transform.Translate(0f, 0f, Time.deltaTime * num);
-		this.transform.Rotate(num2, 0f, 0f);
+		this.transform.Rotate(0f, num2, 0f);
 	}
 	public virtual void Main()
 	{
