@@ -13,13 +13,13 @@ public partial class FPCCollision : MonoBehaviour
 	{
 		Rigidbody attachedRigidbody = hit.collider.attachedRigidbody;
 		// Static or kinematic hits are skipped, since setting velocity on them has no effect.
-		if ((UnityEngine.Object)attachedRigidbody == (UnityEngine.Object)null || attachedRigidbody.isKinematic)
+		if (attachedRigidbody == null || attachedRigidbody.isKinematic)
 		{
 			return;
 		}
 		// Hits below about -0.3 in y are the ground underfoot, so standing on a body never shoves
 		// it.
-		if (!((double)hit.moveDirection.y >= -0.30000001192092896))
+		if (!(hit.moveDirection.y >= -0.3f))
 		{
 			return;
 		}
