@@ -24,11 +24,10 @@ public partial class FPCCollision : MonoBehaviour
 			return;
 		}
 		float x = hit.moveDirection.x;
-		float y = hit.moveDirection.y;
 		Vector3 moveDirection = hit.moveDirection;
-		Vector3 zero = new Vector3(x, 0f, moveDirection.z);
+		Vector3 pushDirection = new Vector3(x, 0f, moveDirection.z);
 		// Velocity is replaced, not added, so pushes never build up.
-		attachedRigidbody.velocity = zero * pushPower;
+		attachedRigidbody.velocity = pushDirection * pushPower;
 	}
 	public virtual void Main()
 	{
