@@ -13,11 +13,11 @@ public partial class FPMouseMove : MonoBehaviour
 	}
 	public virtual void Update()
 	{
-		float num = moveSpeed * Input.GetAxis("Mouse Y");
-		float num2 = rotSpeed * Input.GetAxis("Mouse X");
+		float forwardSpeed = moveSpeed * Input.GetAxis("Mouse Y");
+		float turnAngle = rotSpeed * Input.GetAxis("Mouse X");
 		// Forward speed is scaled by frame time, but the turn below is per frame.
-		this.transform.Translate(0f, 0f, Time.deltaTime * num);
-		this.transform.Rotate(0f, num2, 0f);
+		this.transform.Translate(0f, 0f, Time.deltaTime * forwardSpeed);
+		this.transform.Rotate(0f, turnAngle, 0f);
 	}
 	public virtual void Main()
 	{
